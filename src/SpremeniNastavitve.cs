@@ -433,15 +433,15 @@ namespace CyviRo
 
             this.cbS0Hitrost.SelectedItem = vmesnik.S0Baud;
             this.cbS0PodatkovniBiti.SelectedItem = vmesnik.S0DataBits;
-            // "liha" selects index 2 and "soda" selects index 1. Any other value, including null,
-            // falls back to index 0.
+            // "liha" (odd) selects index 1 and "soda" (even) selects index 2. Any other value,
+            // including null, falls back to index 0.
             switch (vmesnik.S0Parity)
             {
                 case "liha":
-                    cbS0Pariteta.SelectedIndex = 2;
+                    cbS0Pariteta.SelectedIndex = 1;
                     break;
                 case "soda":
-                    cbS0Pariteta.SelectedIndex = 1;
+                    cbS0Pariteta.SelectedIndex = 2;
                     break;
                 default:
                     cbS0Pariteta.SelectedIndex = 0;

@@ -152,6 +152,18 @@ namespace CyviRo.Tests
         }
 
         [Fact]
+        public void LihaPariteta()
+        {
+            Na(() =>
+            {
+                SpremeniNastavitve okno = Odpri(Eth);
+                Assert.Equal("odd", Polje<ComboBox>(okno, "cbS0Pariteta").Text);
+                Shrani(okno, "tpSerial0", Da);
+                Assert.Equal("SSSA0B1C2D3E4F6;S0B=;S0I=0;S0P=2;ST=13;MBM=0;MBA=0\r\n", Prejmi());
+            });
+        }
+
+        [Fact]
         public void PrikazKljucaInMqttGeslo()
         {
             Na(() =>
