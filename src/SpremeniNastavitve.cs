@@ -392,10 +392,7 @@ namespace CyviRo
             this.tbEthernetIP.Text = vmesnik.EIP;
             this.tbEthernetMaska.Text = vmesnik.EMask;
             this.tbEthernetPrehod.Text = vmesnik.EGW;
-            if (vmesnik.EDHCP == true)
-            {
-                cbEthernetDHCP.Checked = true;
-            }
+            cbEthernetDHCP.Checked = vmesnik.EDHCP;
 
             // A PCW-232 has no Ethernet tab. Any other model loses the Bluetooth tab and the
             // quick-connect row below.
@@ -407,10 +404,7 @@ namespace CyviRo
             this.tbWLANIP.Text = vmesnik.WIP;
             this.tbWLANMaska.Text = vmesnik.WMask;
             this.tbWLANPrehod.Text = vmesnik.WGW;
-            if (vmesnik.WDHCP == true)
-            {
-                cbWLANDHCP.Checked = true;
-            }
+            cbWLANDHCP.Checked = vmesnik.WDHCP;
             this.tbSSID.Text = vmesnik.SSID;
             // SelectedIndex throws if the stored value is outside the item list. The ranges are:
             // encryption 0-4, Modbus mode 0-1, connection type 0-2, MQTT interface 0-2, QoS 0-2,
@@ -426,10 +420,7 @@ namespace CyviRo
                     cbWIFIBand.SelectedItem = wb;
                 }
             }
-            if (vmesnik.WQuickConnect == true)
-            {
-                cbQuickConnect.Checked = true;
-            }
+            cbQuickConnect.Checked = vmesnik.WQuickConnect;
 
             this.cbS0Hitrost.SelectedItem = vmesnik.S0Baud;
             this.cbS0PodatkovniBiti.SelectedItem = vmesnik.S0DataBits;
@@ -490,10 +481,7 @@ namespace CyviRo
             this.cbMQTTReturnResponseInJSON.Checked = vmesnik.MqttReturnResponseInJSON;
 
             this.tbHTTPPort.Text = vmesnik.HttpPort;
-            if (vmesnik.HttpReturnResponseInJSON == true)
-            {
-                this.cbHTTPReturnResponseInJSON.Checked = true;
-            }
+            this.cbHTTPReturnResponseInJSON.Checked = vmesnik.HttpReturnResponseInJSON;
 
             this.tbVK1.Text = vmesnik.Vk1;
             this.tbVV1.Text = vmesnik.Vv1;

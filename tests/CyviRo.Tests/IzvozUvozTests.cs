@@ -19,7 +19,7 @@ namespace CyviRo.Tests
                 Odgovori(Datoteka(pot));
                 Klic(okno, "btExportSettings_Click");
 
-                okno = Odpri("MAC=A0B1C2D3E4F6;VER=1.5.0;MOD=PCE-232;DN=Hala");
+                okno = Odpri("MAC=A0B1C2D3E4F6;VER=1.5.0;MOD=PCE-232;DN=Hala;ED=1;HRJ=1");
                 Odgovori(Datoteka(pot));
                 Klic(okno, "btImportSettings_Click");
                 foreach (var lastnost in typeof(Vmesnik).GetProperties())
@@ -29,6 +29,9 @@ namespace CyviRo.Tests
                 Assert.Equal("Vhod", okno.tbDeviceId.Text);
                 Shrani(okno, "tpGeneral", Da);
                 Assert.Equal("SSSA0B1C2D3E4F6;DN=Vhod;SN=W1\r\n", Prejmi());
+                Assert.False(okno.cbEthernetDHCP.Checked);
+                Shrani(okno, "tpHTTP", Da);
+                Assert.Equal("SSSA0B1C2D3E4F6;HTP=;HRJ=0\r\n", Prejmi());
 
                 Odgovori(Preklici);
                 Klic(okno, "btImportSettings_Click");
