@@ -570,8 +570,9 @@ namespace CyviRo
                         }
 
                         // WE is the encryption list index (0 = open ... 4 = WPA2). WS is the TX
-                        // power text as typed. The form labels its range as 4~15.
-                        sporocilo = "SSS" + this.Mac + ";WI=" + this.tbWLANIP.Text + ";WM=" + this.tbWLANMaska.Text + ";WG=" + this.tbWLANPrehod.Text + ";WD=" + dhcp + ";SS=" + this.tbSSID.Text + ";WE=" + this.cbTipEnkriptcije.SelectedIndex + ";WS=" + this.tbTXMoc.Text;
+                        // power text as typed. The form labels its range as 4~15. WB is the
+                        // selected band's WifiBand value.
+                        sporocilo = "SSS" + this.Mac + ";WI=" + this.tbWLANIP.Text + ";WM=" + this.tbWLANMaska.Text + ";WG=" + this.tbWLANPrehod.Text + ";WD=" + dhcp + ";SS=" + this.tbSSID.Text + ";WE=" + this.cbTipEnkriptcije.SelectedIndex + ";WS=" + this.tbTXMoc.Text + ";WB=" + ((WIFIBand)this.cbWIFIBand.SelectedItem).WifiBand;
 
                         // WP goes out only when the change box is ticked, so the key stored on the
                         // device is left alone otherwise.

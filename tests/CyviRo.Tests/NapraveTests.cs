@@ -126,13 +126,14 @@ namespace CyviRo.Tests
             Na(() =>
             {
                 Shrani(Odpri(Wifi), "tpWIFI", Da);
-                Assert.Equal("SSSA0B1C2D3E4F5;WI=127.0.0.5;WM=;WG=;WD=1;SS=dom;WE=4;WS=12;WA=1\r\n", Prejmi());
+                Assert.Equal("SSSA0B1C2D3E4F5;WI=127.0.0.5;WM=;WG=;WD=1;SS=dom;WE=4;WS=12;WB=1;WA=1\r\n", Prejmi());
 
                 SpremeniNastavitve okno = Odpri(Eth);
                 Polje<CheckBox>(okno, "cbSpremeniGeslo").Checked = true;
                 Polje<TextBox>(okno, "tbKljucGeslo").Text = "skrivnost";
+                okno.cbWIFIBand.SelectedIndex = 1;
                 Shrani(okno, "tpWIFI", Da);
-                Assert.Equal("SSSA0B1C2D3E4F6;WI=;WM=;WG=;WD=0;SS=;WE=0;WS=0;WP=skrivnost\r\n", Prejmi());
+                Assert.Equal("SSSA0B1C2D3E4F6;WI=;WM=;WG=;WD=0;SS=;WE=0;WS=0;WB=1;WP=skrivnost\r\n", Prejmi());
             });
         }
 
