@@ -35,7 +35,7 @@ namespace CyviRo
 
             //turn on keep-alive, the flag must be non-zero
             Buffer.BlockCopy(
-               BitConverter.GetBytes((uint)(true ? 1 : 0)), 0, keepAlive, 0, size);
+               BitConverter.GetBytes((uint)1), 0, keepAlive, 0, size);
 
             //the interval between the last data packet sent and the first keep-alive probe, sent when there is no activity on this socket
             Buffer.BlockCopy(
